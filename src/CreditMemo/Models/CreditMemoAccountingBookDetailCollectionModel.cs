@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+
+namespace Bratalor.NetSuite2.Domain.CreditMemo.Models
+{
+    /// <summary>
+    /// One page of accounting book detail rows; Offset and Count locate the page, for example
+    /// offset 20 and count 10 cover rows 20 to 29.
+    /// </summary>
+    public class CreditMemoAccountingBookDetailCollectionModel
+    {
+        /// <summary>
+        /// This collection contains a set of links to the resources that should be retrieved as part of the REST services call.
+        /// </summary>
+        public ICollection<Common.Models.NsLinkModel> Links { get; set; }
+
+        /// <summary>
+        /// Total number of rows returned by the request.
+        /// </summary>
+        public long TotalResults { get; set; }
+
+        /// <summary>
+        /// Results set size. 
+        /// </summary>
+        public long Count { get; set; }
+
+        /// <summary>
+        /// Indicate if there are more rows to fetch
+        /// </summary>
+        public bool HasMore { get; set; }
+
+        /// <summary>
+        /// Zero based index from where the returned results sets started.
+        /// </summary>
+        public long Offset { get; set; }
+        /// <summary>
+        /// Null when the page carries no rows.
+        /// </summary>
+        public ICollection<CreditMemoAccountingBookDetailElementModel> Items { get; set; }
+        /// <summary>
+        /// Starts as an empty dictionary so extra fields can be added without a null check.
+        /// </summary>
+        private IDictionary<string, object> _additionalProperties = new Dictionary<string, object>();
+
+        public IDictionary<string, object> AdditionalProperties
+        {
+            get
+            {
+                return _additionalProperties;
+            }
+
+            set
+            {
+                // Assigning null replaces the empty dictionary, so readers may still see null.
+                _additionalProperties = value;
+            }
+        }
+    }
+}
