@@ -1,0 +1,9 @@
+namespace Bratalor.NetSuite2.Domain.CustomerRefund.Commands.Requests
+{
+    /// <summary>
+    /// Marks the requests that a customer refund command may carry.
+    /// </summary>
+    public interface ICustomerRefundRequest
+    {
+    }
+}
